@@ -108,8 +108,7 @@ namespace SetupNordazaNet
             catch (Exception exc)
             {
                 ProjectData.SetProjectError(exc);
-                MessageBox.Show(exc.Message);
-                ProjectData.ClearProjectError();
+                throw;
             }
         }
 

@@ -59,25 +59,25 @@ namespace SetupNordazaNet.Tests
         }
 
         [Fact]
-        public void NastaviRecordsTheFoldersAndOpensTheInstaller()
+        public void NastaviMakesTheFoldersAndStopsWhenADownloadFails()
         {
+            // Here every download fails: the job must stop there and not open the installer left from before.
             string dir = Scratch();
             Place(dir, "C:\\NordazaDownload\\InstAdN\\InstAdN.exe");
             using (var setup = StartSetup(dir))
             {
-                // Return presses Nastavi, then closes each download's message box.
-                for (int i = 0; i < 20 && !setup.HasExited; i++)
+                // Return presses Nastavi, then closes each message box: enough for all six downloads.
+                for (int i = 0; i < 8 && !setup.HasExited; i++)
                 {
                     Run("xdotool", "key Return");
                     setup.WaitForExit(1500);
                 }
-                Assert.True(setup.HasExited, "the program did not end");
-                Assert.Equal(0, setup.ExitCode);
+                Assert.False(setup.HasExited, "the program ended");
+                setup.Kill();
             }
+            Assert.False(File.Exists(Path.Combine(dir, "ran.txt")), "the installer was opened");
             Assert.True(Directory.Exists(Path.Combine(dir, "C:\\NordazaDownload\\InstAdN\\")));
-            Assert.Equal("C:\\NordazaDownload\\;C:\\Program Files (x86)\\Nordaza\\Nordaza\\",
-                File.ReadAllText(Path.Combine(dir, "c:\\NordazaInstall\\InstallDir.txt")));
-            Assert.EndsWith("InstAdN.exe", WaitForRan(dir));
+            Assert.False(File.Exists(Path.Combine(dir, "c:\\NordazaInstall\\InstallDir.txt")));
         }
 
         [Fact]
