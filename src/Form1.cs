@@ -42,23 +42,22 @@ namespace SetupNordazaNet
                 // Ode da se snimi kreiranje novog Direktorijuma za prikaz izveštaja koji će se kopirati sa ftp site-a
                 string tempDirCR = "C:\\NordazaDownload\\CrystalReports\\";
                 KopirajFajlN(tempDirCR + "\\", @"CrystalReports\CRRedist2005_x86.msi", "CRRedist2005_x86.msi");
-                string releaseLSAIndex1 = "c:\\NordazaInstall\\InstallDir.txt";
+                string installDirFile = "c:\\NordazaInstall\\InstallDir.txt";
                 /* Upiši na odredjenu lokaciju folder gde je uradjen Install
                     Jer se moze desiti da se instalira na novu migjnu pa treba da exe zna gde su mu foldere
                     Dodato 14.12.2019
                     */
                 // Bri[i istoimenu datoteku
-                if (File.Exists(releaseLSAIndex1))
-                    My.MyProject.Computer.FileSystem.DeleteFile(releaseLSAIndex1);
+                if (File.Exists(installDirFile))
+                    My.MyProject.Computer.FileSystem.DeleteFile(installDirFile);
                 // Kreiraj direktorijum (ako ne postoji) u kome snima info o folderima gde je bara[ e instalirano
                 My.MyProject.Computer.FileSystem.CreateDirectory("C:\\NordazaInstall");
 
                 // Kreiranje datoteke u tom Direktorijumu
-                string releaseLSAIndex = "c:\\NordazaInstall\\InstallDir.txt";
-                if (!File.Exists(releaseLSAIndex))
-                    File.Create(releaseLSAIndex).Dispose();
+                if (!File.Exists(installDirFile))
+                    File.Create(installDirFile).Dispose();
                 // Snimanje tog foldera i tog pathe u okviru datoteke
-                var fs = My.MyProject.Computer.FileSystem.OpenTextFileWriter(releaseLSAIndex1, true);
+                var fs = My.MyProject.Computer.FileSystem.OpenTextFileWriter(installDirFile, true);
                 fs.Write("C:\\NordazaDownload\\;C:\\Program Files (x86)\\Nordaza\\Nordaza\\");
                 fs.Close();
 
