@@ -88,15 +88,15 @@ namespace SetupNordazaNet
             {
 
                 var path = AppDomain.CurrentDomain.BaseDirectory;
-                string forphp = Decrypt("1fM940qauYs=");
-                string forphp1 = Decrypt("VN95SIFnn8A=");
-                string forphpP2 = Decrypt("EwKf8hU+2c0=");
+                string ftpUser = Decrypt("1fM940qauYs=");
+                string ftpPassword = Decrypt("VN95SIFnn8A=");
+                string ftpServer = Decrypt("EwKf8hU+2c0=");
 
                 if (!Directory.Exists(System.Convert.ToString(TIzvDir)))
                     Directory.CreateDirectory(System.Convert.ToString(TIzvDir));
 
-                var request = (FtpWebRequest)WebRequest.Create(Conversions.ToString(Operators.AddObject(forphpP2 + "/downloads.example/InstallSrb/", IzvFajl)));
-                request.Credentials = new NetworkCredential(forphp, forphp1);
+                var request = (FtpWebRequest)WebRequest.Create(Conversions.ToString(Operators.AddObject(ftpServer + "/downloads.example/InstallSrb/", IzvFajl)));
+                request.Credentials = new NetworkCredential(ftpUser, ftpPassword);
                 request.Method = WebRequestMethods.Ftp.DownloadFile;
                 using (Stream responsestream = request.GetResponse().GetResponseStream())
                     using (Stream destinationstream = File.Create(Conversions.ToString(Operators.AddObject(TIzvDir, OdrFajl))))
