@@ -3,7 +3,6 @@ using System.Data;
 using Microsoft.VisualBasic;
 using System.IO;
 using System.Net;
-using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
@@ -19,7 +18,6 @@ namespace SetupNordazaNet
             InitializeComponent();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Button1_Click(object sender, EventArgs e)
         {
             try
@@ -62,14 +60,14 @@ namespace SetupNordazaNet
                 fs.Close();
 
                 string s = "C:\\NordazaDownload\\InstAdN\\InstAdN.exe";
-                object shellApp = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Shell.Application", ""));
+                object shellApp = Interaction.CreateObject("Shell.Application", "");
                 object[] args = new object[] { s, "", "", "open", 1 };
                 bool[] copyBack = new bool[] { true, false, false, false, false };
 
-                NewLateBinding.LateCall(RuntimeHelpers.GetObjectValue(shellApp), null, "ShellExecute",
+                NewLateBinding.LateCall(shellApp, null, "ShellExecute",
                     args, null, null, copyBack, true);
                 if (copyBack[0])
-                    s = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(args[0]), typeof(string));
+                    s = (string)Conversions.ChangeType(args[0], typeof(string));
 
                 ProjectData.EndApp();
                 return;
@@ -87,7 +85,6 @@ namespace SetupNordazaNet
             try
             {
 
-                var path = AppDomain.CurrentDomain.BaseDirectory;
                 string ftpUser = Decrypt("1fM940qauYs=");
                 string ftpPassword = Decrypt("VN95SIFnn8A=");
                 string ftpServer = Decrypt("EwKf8hU+2c0=");
@@ -154,12 +151,12 @@ namespace SetupNordazaNet
             // download setup
             string s = "C:\\NordazaDownload\\InstAdN\\InstAd.exe";
 
-            object shellApp = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Shell.Application", ""));
+            object shellApp = Interaction.CreateObject("Shell.Application", "");
             object[] args = new object[] { s, "", "", "open", 1 };
             bool[] copyBack = new bool[] { true, false, false, false, false };
-            NewLateBinding.LateCall(RuntimeHelpers.GetObjectValue(shellApp), null, "ShellExecute", args, null, null, copyBack, true);
+            NewLateBinding.LateCall(shellApp, null, "ShellExecute", args, null, null, copyBack, true);
             if (copyBack[0])
-                s = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(args[0]), typeof(string));
+                s = (string)Conversions.ChangeType(args[0], typeof(string));
         }
 
         private void Form1_Load(object sender, EventArgs e)
