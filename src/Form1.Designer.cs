@@ -110,13 +110,11 @@ namespace SetupNordazaNet
             set
             {
                 System.EventHandler obj = Button2_Click;
-                var tmpValue = _Button2;
-                if (tmpValue != null)
-                    tmpValue.Click -= obj;
+                if (_Button2 != null)
+                    _Button2.Click -= obj;
                 _Button2 = value;
-                tmpValue = _Button2;
-                if (tmpValue != null)
-                    tmpValue.Click += obj;
+                if (_Button2 != null)
+                    _Button2.Click += obj;
             }
         }
 
@@ -131,13 +129,11 @@ namespace SetupNordazaNet
             set
             {
                 System.EventHandler obj = Button1_Click;
-                var tmpValue = _Button1;
-                if (tmpValue != null)
-                    tmpValue.Click -= obj;
+                if (_Button1 != null)
+                    _Button1.Click -= obj;
                 _Button1 = value;
-                tmpValue = _Button1;
-                if (tmpValue != null)
-                    tmpValue.Click += obj;
+                if (_Button1 != null)
+                    _Button1.Click += obj;
             }
         }
 

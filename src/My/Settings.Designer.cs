@@ -25,9 +25,7 @@ namespace SetupNordazaNet.My {
         
         public static MySettings Default {
             get {
-                object added = addedHandlerLockObject;
-                global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(added);
-                lock (added) {
+                lock (addedHandlerLockObject) {
                     if ((addedHandler == false)) {
                         global::SetupNordazaNet.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                         addedHandler = true;
